@@ -1,0 +1,7 @@
+public enum FrameStates
+{
+    Open,
+    Pick,
+    drop,
+    fold
+}
